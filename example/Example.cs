@@ -1,5 +1,5 @@
-#:project ../001_Business/Business.csproj
-#:project ../002_Common/Common.csproj
+#:project ../Business/Business.csproj
+#:project ../Common/Common.csproj
 log4net.Config.BasicConfigurator.Configure();
 Business.BusHelper.BusHelperDo();
 Common.ComHelper.ComHelperDo();
